@@ -1,0 +1,12 @@
+namespace Beltarix.Configuration
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // A missing "MyConfigString" key yields null, so ToString() throws.
+            var appSetting2 =
+                System.Configuration.ConfigurationManager.AppSettings["MyConfigString"].ToString();
+        }
+    }
+}
