@@ -7,6 +7,7 @@ namespace Beltarix.Configuration
             // A missing "MyConfigString" key yields null, so ToString() throws.
             var appSetting2 =
                 System.Configuration.ConfigurationManager.AppSettings["MyConfigString"].ToString();
+            System.Console.WriteLine(appSetting2);
         }
     }
 }
