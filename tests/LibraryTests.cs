@@ -57,7 +57,13 @@ namespace Beltarix.Configuration.Tests
             var broker = new CustomSectionGroupWithChildElementBroker();
             broker.InsertCustomSection();
             Assert.Equal(1, new CustomSectionGroupWithChildElementBroker().GetCustomSectionChildAID());
-            Assert.Throws<InvalidOperationException>(() => broker.InsertCustomSection());
+            Assert.Throws<ArgumentException>(() => broker.InsertCustomSection());
+
+            var exeConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            exeConfig.GetSectionGroup("customSectionGroup").Sections.Remove("customSectionA");
+            exeConfig.Save(ConfigurationSaveMode.Minimal);
+            broker.InsertCustomSection();
+            Assert.Equal(1, new CustomSectionGroupWithChildElementBroker().GetCustomSectionChildAID());
         }
     }
 }

@@ -14,10 +14,11 @@ namespace Beltarix.Configuration.Library
 
             var customGroup = new CustomSectionGroup();
             var exeConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            // The group is added only when absent; otherwise the new customGroup stays detached
-            // from exeConfig.
+            // The group is added only when absent; otherwise the group already in exeConfig is used.
             if (exeConfig.GetSectionGroup("customSectionGroup") == null)
                 exeConfig.SectionGroups.Add("customSectionGroup", customGroup);
+            else
+                customGroup = (CustomSectionGroup)exeConfig.GetSectionGroup("customSectionGroup");
             
             // The group has to be attached to the configuration before sections can be added to
             // it, so this step comes after the add.
