@@ -5,9 +5,9 @@ namespace Beltarix.Configuration
         static void Main(string[] args)
         {
             // A missing "MyConfigString" key yields null, so ToString() throws.
-            var appSetting2 =
+            var appSetting =
                 System.Configuration.ConfigurationManager.AppSettings["MyConfigString"].ToString();
-            System.Console.WriteLine(appSetting2);
+            System.Console.WriteLine(appSetting);
         }
     }
 }

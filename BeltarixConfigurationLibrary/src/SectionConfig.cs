@@ -15,8 +15,7 @@ namespace Beltarix.Configuration.Library
             var section = ConfigurationManager.GetSection("MySectionGroup/MySecondSection") as IDictionary;
             // The section must be a dictionary-style handler holding a "Second" key, or this line
             // throws.
-            string result = section["Second"].ToString();
-            resultValue = result;
+            resultValue = section["Second"].ToString();
         }
     }
 }
